@@ -6,22 +6,22 @@ public class DirectionalArrow : MonoBehaviour
 
 	private void LateUpdate()
 	{
-		if ((bool)target)
+		if (target)
 		{
 			// The target's position is used with the arrow's own height, so the arrow turns only
 			// about its vertical axis and never tilts.
-			Vector3 worldPosition = new Vector3(target.position.x, base.transform.position.y, target.position.z);
-			base.transform.LookAt(worldPosition);
+			Vector3 worldPosition = new Vector3(target.position.x, transform.position.y, target.position.z);
+			transform.LookAt(worldPosition);
 		}
-		else if (base.gameObject.activeInHierarchy)
+		else if (gameObject.activeInHierarchy)
 		{
-			base.gameObject.SetActive(value: false);
+			gameObject.SetActive(false);
 		}
 	}
 
 	public void UpdateTarget(Transform _target)
 	{
 		target = _target;
-		base.gameObject.SetActive(value: true);
+		gameObject.SetActive(true);
 	}
 }
