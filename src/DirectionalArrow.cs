@@ -10,8 +10,7 @@ public class DirectionalArrow : MonoBehaviour
 		{
 			// The target's position is used with the arrow's own height, so the arrow turns only
 			// about its vertical axis and never tilts.
-			Vector3 worldPosition = new Vector3(target.position.x, transform.position.y, target.position.z);
-			transform.LookAt(worldPosition);
+			transform.LookAt(new Vector3(target.position.x, transform.position.y, target.position.z));
 		}
 		else if (gameObject.activeInHierarchy)
 		{
